@@ -113,10 +113,6 @@ public class SpriteManager : MonoBehaviour
 	public GameObject g_TextImage;
 	public GameObject g_TextBox;
 
-	// Item indices of the accessories and etc items worn by the main character, in wearing order.
-	public List<int> lst_CurrentAcc = new List<int>();
-	public List<int> lst_CurrentEtc = new List<int>();
-
 	public List<GameObject> lst_CurrentCharacter_StudioBasic = new List<GameObject>();
 	public List<GameObject> lst_CurrentBackDeco_StudioBasic = new List<GameObject>();
 	public List<GameObject> lst_CurrentTextImage_StudioBasic = new List<GameObject>();
@@ -287,30 +283,22 @@ public class SpriteManager : MonoBehaviour
 	public void SetCharacter_Acc(int _itemIndex, BeautyButtonManager _button)
 	{
 		if (_button.g_AccMakeObject == null)
-		{
 			_button.g_AccMakeObject = MakeItemImage(true, _itemIndex, _mainCharacterImage.transform);
-			lst_CurrentAcc.Add(_itemIndex);
-		}
 		else
 		{
 			Destroy(_button.g_AccMakeObject);
 			_button.g_AccMakeObject = null;
-			lst_CurrentAcc.Remove(_itemIndex);
 		}
 		_button.g_ButtonEquipCheck.SetActive(_button.g_AccMakeObject != null);
 	}
 	public void SetCharacter_Etc(int _itemIndex, BeautyButtonManager _button)
 	{
 		if (_button.g_EtcMakeObject == null)
-		{
 			_button.g_EtcMakeObject = MakeItemImage(false, _itemIndex, _mainCharacterImage.transform);
-			lst_CurrentEtc.Add(_itemIndex);
-		}
 		else
 		{
 			Destroy(_button.g_EtcMakeObject);
 			_button.g_EtcMakeObject = null;
-			lst_CurrentEtc.Remove(_itemIndex);
 		}
 		_button.g_ButtonEquipCheck.SetActive(_button.g_EtcMakeObject != null);
 	}
@@ -318,14 +306,20 @@ public class SpriteManager : MonoBehaviour
 	public void SetCharacter_AccAllReset()
 	{
 		BeautyButtonManager[] _buttons = UIManager._uiManager._uiPartList[(int)UIPartsList.PartsType.ACC]._beautyButtonManager;
-		while (lst_CurrentAcc.Count > 0)
-			SetCharacter_Acc(lst_CurrentAcc[0], _buttons[lst_CurrentAcc[0]]);
+		for (int i = 0; i < _buttons.Length; i++)
+		{
+			if (_buttons[i].g_AccMakeObject != null)
+				SetCharacter_Acc(i, _buttons[i]);
+		}
 	}
 	public void SetCharacter_EtcAllReset()
 	{
 		BeautyButtonManager[] _buttons = UIManager._uiManager._uiPartList[(int)UIPartsList.PartsType.ETC]._beautyButtonManager;
-		while (lst_CurrentEtc.Count > 0)
-			SetCharacter_Etc(lst_CurrentEtc[0], _buttons[lst_CurrentEtc[0]]);
+		for (int i = 0; i < _buttons.Length; i++)
+		{
+			if (_buttons[i].g_EtcMakeObject != null)
+				SetCharacter_Etc(i, _buttons[i]);
+		}
 	}
 
 	// Draws one on the CharacterImage at _transform (a saved character).
