@@ -156,6 +156,11 @@ public class UIManager : MonoBehaviour
                 g_CharacterListDeletePopup.SetActive(false);
                 return;
             }
+            if (g_CharacterListOpenPopup.activeSelf)
+            {
+                g_CharacterListOpenPopup.SetActive(false);
+                return;
+            }
             if (g_CharacterResetPopup.activeSelf)
             {
                 g_CharacterResetPopup.SetActive(false);
