@@ -380,6 +380,19 @@ public static class Scene
 
 		m._characterImage_LockPreview = MakeCharacter("_characterImage_LockPreview", m.g_ItemListLockAdsPopup.transform, sm);
 		Add<Renridor.Tween.TweenScale>(m.g_ItemListLockAdsPopup).Setting(new Vector3(0.5f, 0.5f, 1f), Vector3.one, null);
+		// The helpers a scene puts on its UI: tweens on the screens, the cursor facing the camera,
+		// a press effect on the save button, a grid-snapped stage marker.
+		Add<Renridor.Tween.TweenPosition>(m.g_uiStudioSelect).Setting(new Vector3(0f, -200f, 0f), Vector3.zero, null);
+		Add<Renridor.Tween.TweenRotation>(m.g_StudioBasic_ListUpBTN).Setting(Vector3.zero, new Vector3(0f, 0f, 180f), null);
+		Renridor.Tween.TweenTransform tt = Add<Renridor.Tween.TweenTransform>(m.g_VipPresentPopup);
+		typeof(Renridor.Tween.TweenTransform).GetField("_from", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(tt, Obj("TweenFrom", ui.transform).transform);
+		typeof(Renridor.Tween.TweenTransform).GetField("_to", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(tt, Obj("TweenTo", ui.transform).transform);
+		Find("UI/TweenTo").transform.localPosition = new Vector3(0f, 100f, 0f);
+		Add<Billboard>(m.g_TouchCursur);
+		Add<Billboard2>(m.g_TouchCursur).Target = Roots[0].transform;
+		Add<DisableHide>(m.g_TouchCursur);
+		Add<ButtonTween>(Obj("BTN_Save", m.g_Panel_TopMainMenu.transform));
+		Add<EditModeGridSnap>(Obj("StageMarker", sm.t_Panel_StudioBasicContainer.parent));
 
 		UICharacterList cl = Add<UICharacterList>(m.g_uiCharacterList);
 		cl._uiCharacterListInfo = new UICharacterListInfo[SpriteData.m_iCharacterSaveSlot.Length];
