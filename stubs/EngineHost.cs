@@ -31,12 +31,16 @@ namespace UnityEngine
 		public static string PrefsPath { get { return PlayerPrefs.path; } set { PlayerPrefs.Load(value); } }
 
 		/// <summary>
-		/// One frame: advances Time, then Start for scripts new since the last frame, Update,
-		/// coroutines, LateUpdate, the due Destroys, and the end of the one-frame input states. In edit
+		/// One frame: the Destroys asked for since the last frame, then advances Time, then Start for
+		/// scripts new since the last frame, Update, coroutines, LateUpdate, the due Destroys, and the
+		/// end of the one-frame input states. In edit
 		/// mode only [ExecuteInEditMode] scripts get Start, Update and LateUpdate.
 		/// </summary>
 		public static void Frame(float deltaTime = 1f / 30f)
 		{
+			// A Destroy asked for between frames (a handler the host called) is done first, so
+			// what it removes gets no Start or Update.
+			DestroyDue();
 			Time.deltaTime = deltaTime;
 			Time.time += deltaTime;
 			Time.frameCount++;
@@ -60,6 +64,13 @@ namespace UnityEngine
 			foreach (MonoBehaviour mb in scripts)
 				if (mb.started && Runs(mb))
 					World.Call(mb, "LateUpdate");
+			DestroyDue();
+			Input.keysDown.Clear();
+			Input.pressed = false;
+		}
+
+		static void DestroyDue()
+		{
 			foreach (KeyValuePair<Object, float> d in World.pendingDestroys.ToArray())
 			{
 				if (d.Value <= Time.time + 1e-4f)
@@ -68,8 +79,6 @@ namespace UnityEngine
 					World.DestroyNow(d.Key);
 				}
 			}
-			Input.keysDown.Clear();
-			Input.pressed = false;
 		}
 
 		static bool Runs(MonoBehaviour mb) { return !mb.destroyed && mb.isActiveAndEnabled; }
