@@ -48,11 +48,7 @@ g_uiBeautyTabList[8]/_beautyButtonManager[3], SpriteManager/_mainCharacterImage.
 				return 1;
 			}
 		}
-		EngineHost.Reset();
-		EngineHost.SystemLanguage = lang;
-		EngineHost.PrefsPath = Path.GetFullPath(prefs);
-		Scene.Build();
-		Scene.Start();
+		Scene.Load(Path.GetFullPath(prefs), lang);
 		Console.WriteLine(Help);
 		AudioSource music = EngineHost.All<BGM_Sound>()[0]._audioSource;
 		Console.WriteLine("started: prefs " + EngineHost.PrefsPath + ", language " + UserInfo.m_szUserLanguage + ", music " + music.clip.name

@@ -57,11 +57,12 @@ public static class Scene
 	static readonly Type[] PlainTypes = { typeof(Image), typeof(Text), typeof(ScrollRect), typeof(InputField), typeof(Canvas), typeof(CanvasGroup), typeof(AudioSource) };
 
 	/// <summary>
-	/// EngineHost.Reset, then Build and Start.
+	/// EngineHost.Reset, the device's language and prefs file, then Build and Start.
 	/// </summary>
-	public static void Load(string prefsPath = null)
+	public static void Load(string prefsPath, SystemLanguage language = SystemLanguage.English)
 	{
 		EngineHost.Reset();
+		EngineHost.SystemLanguage = language;
 		EngineHost.PrefsPath = prefsPath;
 		Build();
 		Start();
@@ -227,8 +228,8 @@ public static class Scene
 	/// A CharacterImage with its Images as children in draw order. The order suits SpriteInfo's
 	/// sibling rules: the front-hair outline first (back-hair styles move it to 0 or just over
 	/// the back hair), makeup just under the eye background (some makeup goes just over the eye
-	/// line), shoes just over the pants (some go just over the one-piece), and the top after the
-	/// one-piece, so that top depth 0 puts it under the skirt and one-piece and 1 under the pants.
+	/// line), shoes just over the pants (some go just over the one-piece), and the top just under the
+	/// one-piece, where top depth 0 keeps it (1 puts it under the pants).
 	/// </summary>
 	public static CharacterImage MakeCharacter(string name, Transform parent, SpriteManager sm)
 	{
@@ -236,7 +237,7 @@ public static class Scene
 		c._spriteManager = sm;
 		foreach (string f in new[] { "sprite_FrontHair_OutLIne", "sprite_BackHair", "sprite_BodySkin", "sprite_MakeUp", "sprite_EyeBG",
 			"sprite_Lens[0]", "sprite_Lens[1]", "sprite_EyeLine", "sprite_Brow", "sprite_Mouth", "sprite_MouthLose", "sprite_ClothSocks",
-			"sprite_ClothPants", "sprite_ClothShoes", "sprite_ClothSkirt", "sprite_ClothOnepiece", "sprite_ClothTop", "sprite_ClothVest",
+			"sprite_ClothPants", "sprite_ClothShoes", "sprite_ClothSkirt", "sprite_ClothTop", "sprite_ClothOnepiece", "sprite_ClothVest",
 			"sprite_ClothOuter", "sprite_FrontHair" })
 		{
 			Image img = Img(f, c.transform);

@@ -13,11 +13,13 @@ using Xunit;
 public static class World
 {
 	public static string PrefsPath;
+	public static SystemLanguage Language;
 	static Dictionary<FieldInfo, object> Initial;
 
 	/// <summary>A first launch: a new prefs file, then the scene starts.</summary>
-	public static void Start()
+	public static void Start(SystemLanguage language = SystemLanguage.English)
 	{
+		Language = language;
 		PrefsPath = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N") + ".prefs");
 		Restart();
 	}
@@ -41,7 +43,7 @@ public static class World
 		}
 		foreach (KeyValuePair<FieldInfo, object> f in Initial)
 			f.Key.SetValue(null, f.Value is Array a ? a.Clone() : f.Value);
-		Scene.Load(PrefsPath);
+		Scene.Load(PrefsPath, Language);
 	}
 
 	public static GameObject Find(string path)
