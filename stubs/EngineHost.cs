@@ -12,7 +12,6 @@ namespace UnityEngine
 	{
 		public static bool EditMode;
 		public static SystemLanguage SystemLanguage = SystemLanguage.English;
-		public static bool EchoLogs;
 		public static bool UnityAdsReady = true;
 		public static BannerView Banner;
 		public static int QuitCount;
@@ -149,7 +148,7 @@ namespace UnityEngine
 			Input.held = Input.pressed = false;
 			Input.mousePosition = Vector3.zero;
 			SetScreen(720, 1280);
-			EditMode = EchoLogs = false;
+			EditMode = false;
 			SystemLanguage = SystemLanguage.English;
 			PlayerPrefs.Load(null);
 			Random.InitState(Environment.TickCount);

@@ -64,7 +64,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>
-	/// Messages go to EngineHost.Logs (echoed when EngineHost.EchoLogs); exceptions are also kept in
+	/// Messages go to EngineHost.Logs; exceptions are also kept in
 	/// EngineHost.Exceptions and always written to the error output.
 	/// </summary>
 	public static class Debug
@@ -72,8 +72,6 @@ namespace UnityEngine
 		static void Add(string line)
 		{
 			EngineHost.Logs.Add(line);
-			if (EngineHost.EchoLogs)
-				Console.WriteLine(line);
 		}
 
 		public static void Log(object message) { Add("Log: " + message); }
@@ -112,7 +110,6 @@ namespace UnityEngine
 		public static void SetInt(string key, int value) { Set(key, 'i', value.ToString(CultureInfo.InvariantCulture)); }
 		public static string GetString(string key, string defaultValue = "") { return Get(key, 's') ?? defaultValue; }
 		public static void SetString(string key, string value) { Set(key, 's', value); }
-		public static bool HasKey(string key) { return values.ContainsKey(key); }
 
 		public static void Save()
 		{
@@ -245,7 +242,5 @@ namespace UnityEngine
 	public sealed class CreateAssetMenuAttribute : Attribute
 	{
 		public string menuName { get; set; }
-		public string fileName { get; set; }
-		public int order { get; set; }
 	}
 }

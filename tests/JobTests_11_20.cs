@@ -166,6 +166,8 @@ public class JobTests_11_20
 		Assert.True(UI.g_TopMenuList.activeSelf);
 		UI.ShowOption();
 		Assert.True(UI.g_uiOption.activeSelf);
+		// Each button plays its click once.
+		Assert.Same(Sound_EffectManager._effectSoundManager._ButtonBase01, EngineHost.PlayedClips[EngineHost.PlayedClips.Count - 1]);
 		UI.HideOption();
 		UI.ShowCharacterList();
 		Assert.True(UI.g_uiCharacterList.activeSelf);
