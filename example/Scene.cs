@@ -385,7 +385,7 @@ public static class Scene
 		// a press effect on the save button, a grid-snapped stage marker.
 		Add<Renridor.Tween.TweenPosition>(m.g_uiStudioSelect).Setting(new Vector3(0f, -200f, 0f), Vector3.zero, null);
 		Add<Renridor.Tween.TweenRotation>(m.g_StudioBasic_ListUpBTN).Setting(Vector3.zero, new Vector3(0f, 0f, 180f), null);
-		Renridor.Tween.TweenTransform tt = Add<Renridor.Tween.TweenTransform>(m.g_VipPresentPopup);
+		Renridor.Tween.TweenTransform tt = Add<Renridor.Tween.TweenTransform>(m.g_uiOption);
 		typeof(Renridor.Tween.TweenTransform).GetField("_from", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(tt, Obj("TweenFrom", ui.transform).transform);
 		typeof(Renridor.Tween.TweenTransform).GetField("_to", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(tt, Obj("TweenTo", ui.transform).transform);
 		Find("UI/TweenTo").transform.localPosition = new Vector3(0f, 100f, 0f);

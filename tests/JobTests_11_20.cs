@@ -311,17 +311,30 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job20_LockPopupGrowsAndDrawResultFadesIn()
+	public void Job20_TweensOfTheScreensAndPopupsRunFromTheirFromToTheirTo()
 	{
 		World.Start();
+		// Studio select slides up (position), the list-up arrow turns (rotation), the options
+		// screen moves to its mark (transform), the lock popup grows (scale).
+		UI.GoStudioSelect_BASIC();
+		UI.SetStudioItemListDown();
+		UI.ShowStudioSelect_NOSAVE();
+		UI.ShowOption();
 		UI.SetBeautyList(7);
 		Item(PartsType.FRONT_HAIR, 2).SetClick(); // locked at the first launch
 		Assert.True(UI.g_ItemListLockAdsPopup.activeSelf);
 		EngineHost.RunFor(0.5f);
+		Near(new Vector3(0f, -100f, 0f), UI.g_uiStudioSelect.transform.localPosition);
+		Near(new Vector3(0f, 0f, 90f), UI.g_StudioBasic_ListUpBTN.transform.localEulerAngles);
+		Near(new Vector3(0f, 50f, 0f), UI.g_uiOption.transform.localPosition);
 		Near(new Vector3(0.75f, 0.75f, 1f), UI.g_ItemListLockAdsPopup.transform.localScale);
 		EngineHost.RunFor(0.6f);
+		Near(Vector3.zero, UI.g_uiStudioSelect.transform.localPosition);
+		Near(new Vector3(0f, 0f, 180f), UI.g_StudioBasic_ListUpBTN.transform.localEulerAngles);
+		Near(new Vector3(0f, 100f, 0f), UI.g_uiOption.transform.localPosition);
 		Near(Vector3.one, UI.g_ItemListLockAdsPopup.transform.localScale);
 
+		// The draw result fades in (alpha).
 		UI.ShowShop();
 		Draw(1, 8);
 		EngineHost.RunFor(0.5f);
@@ -703,45 +716,5 @@ public class JobTests_11_20
 		Assert.True(second == null && dup != null);
 		Assert.Same(first, type.GetProperty("Instance").GetValue(null));
 		Assert.Contains("Warning: A singleton already exists! Destroying new one.", EngineHost.Logs);
-	}
-
-	// Half way at half the duration (1 s), "to" at the end.
-	[Theory]
-	[InlineData("position")]
-	[InlineData("rotation")]
-	[InlineData("transform")]
-	public void TweenIsHalfWayAtHalfItsDurationAndEndsAtTo(string kind)
-	{
-		World.Start();
-		var g = new GameObject("tweened");
-		var to = new Vector3(10f, 20f, 40f);
-		Func<Vector3> value = () => g.transform.localPosition;
-		if (kind == "position")
-			g.AddComponent<TweenPosition>().Setting(Vector3.zero, to, null);
-		else if (kind == "rotation")
-		{
-			g.AddComponent<TweenRotation>().Setting(Vector3.zero, to, null);
-			value = () => g.transform.localEulerAngles;
-		}
-		else
-		{
-			TweenTransform t = g.AddComponent<TweenTransform>();
-			var end = new GameObject("to");
-			end.transform.localPosition = to;
-			end.transform.localEulerAngles = new Vector3(0f, 0f, 90f);
-			end.transform.localScale = new Vector3(3f, 3f, 3f);
-			typeof(TweenTransform).GetField("_from", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(t, new GameObject("from").transform);
-			typeof(TweenTransform).GetField("_to", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(t, end.transform);
-		}
-		EngineHost.RunFor(0.5f);
-		Near(to * 0.5f, value());
-		EngineHost.RunFor(0.6f);
-		Near(to, value());
-		if (kind == "transform")
-		{
-			Near(new Vector3(0f, 0f, 90f), g.transform.localEulerAngles);
-			Near(new Vector3(3f, 3f, 3f), g.transform.localScale);
-		}
-		Assert.Empty(EngineHost.Exceptions);
 	}
 }
