@@ -122,6 +122,8 @@ public class JobTests_11_20
 		World.Restart();
 		UI.ShowShop();
 		Assert.True(Shop._uiShopPremium.g_SoldOut.activeSelf && !Shop._uiShopPremium.g_BuyButton.activeSelf);
+		Assert.True(Item(PartsType.ACC, 90).gameObject.activeSelf);
+		Assert.False(Item(PartsType.ACC, 84).gameObject.activeSelf);
 		Assert.Empty(EngineHost.Exceptions);
 	}
 
@@ -149,6 +151,10 @@ public class JobTests_11_20
 		Assert.Equal("x2", Shop.text_MaxSpecialPoint.text);
 		Assert.True(Item(PartsType.BACKGROUND_DECO, 60).gameObject.activeSelf);
 		Assert.True(Shop._uiShopSpecial.g_SpecialItemSoldOut[7].activeSelf);
+
+		World.Restart();
+		Assert.True(Item(PartsType.BACKGROUND_DECO, 60).gameObject.activeSelf);
+		Assert.False(Item(PartsType.BACKGROUND_DECO, 61).gameObject.activeSelf);
 		Assert.Empty(EngineHost.Exceptions);
 	}
 
