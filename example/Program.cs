@@ -232,11 +232,11 @@ g_uiBeautyTabList[8]/_beautyButtonManager[3], SpriteManager/_mainCharacterImage.
 		Each<IBeginDragHandler>(g, h => h.OnBeginDrag(e));
 		EngineHost.SetPointer(to, true);
 		Each<IDragHandler>(g, h => h.OnDrag(e));
-		Each<IEndDragHandler>(g, h => h.OnEndDrag(e));
 		EngineHost.SetPointer(to, false);
 		Each<IPointerUpHandler>(g, h => h.OnPointerUp(e));
 		if (target != null)
 			Each<IDropHandler>(target, h => h.OnDrop(e));
+		Each<IEndDragHandler>(g, h => h.OnEndDrag(e));
 		EngineHost.Frame();
 		Console.WriteLine(g == null ? "ok: " + a[1] + " is gone" : "ok: " + g.name + " at " + g.transform.position + ", local " + g.transform.localPosition);
 	}
@@ -278,7 +278,7 @@ g_uiBeautyTabList[8]/_beautyButtonManager[3], SpriteManager/_mainCharacterImage.
 			else if (c is Text txt)
 				sb.Append(" text=\"" + txt.text.Replace("\n", "\\n") + "\"" + C(txt.color));
 			else if (c is InputField input)
-				sb.Append(" input=\"" + input.text + "\" size=" + N(((RectTransform)t).sizeDelta.x) + "x" + N(((RectTransform)t).sizeDelta.y));
+				sb.Append((input.interactable ? "" : " (input off)") + " input=\"" + input.text + "\" size=" + N(((RectTransform)t).sizeDelta.x) + "x" + N(((RectTransform)t).sizeDelta.y));
 			else if (c is AudioSource au)
 				sb.Append(" clip=" + (au.clip != null ? au.clip.name : "none") + (au.isPlaying ? " playing" : "") + " volume=" + N(au.volume));
 			else
