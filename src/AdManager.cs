@@ -113,9 +113,8 @@ public class AdManager : MonoBehaviour
     {
         if (rewardBasedVideo.IsLoaded())
         {
-            // Adds the handler on each successful show, so after n shows one reward runs
-            // SetViewAds n times; the first call resets m_iRewardVideoType to 0, so the others do
-            // nothing.
+            // Removed first so the handler stays subscribed once however many videos are shown.
+            rewardBasedVideo.OnAdRewarded -= HandleRewardBasedVideoRewarded;
             rewardBasedVideo.OnAdRewarded += HandleRewardBasedVideoRewarded;
             rewardBasedVideo.Show();
         }

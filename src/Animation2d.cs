@@ -16,6 +16,10 @@ public class Animation2d : MonoBehaviour
 	{
 		if(iAnimationType == 0)
 		{
+			for(int i = 0; i < g_AnimationImage.Length; i++)
+			{
+				g_AnimationImage[i].SetActive(false);
+			}
 			StartCoroutine(PlayAnimation(fAnimationGapTime));
 		}
 		else if(iAnimationType == 2)

@@ -27,8 +27,8 @@ public class CameraReSize : MonoBehaviour
             float rateX = (float)iBaseResWidth / (float)iCurrentWidth;
             float rateY = (float)iBaseResHeight / (float)iCurrentHeight;
 
-            // Sets the size to the ratio itself and drops the existing orthographicSize.
-            _getCamera.orthographicSize = rateX / rateY;
+            // Scales the current orthographicSize by the ratio, as the field of view is below.
+            _getCamera.orthographicSize = _getCamera.orthographicSize * (rateX / rateY);
         }
         else
         {

@@ -174,7 +174,7 @@ public class Cs_Localization_UITEXT : MonoBehaviour
 				case 14: lblText = "您想删除角色吗"; break;
 				case 15: lblText = "要添加角色插槽吗？"; break;
 				case 16: lblText = "您想初始化现在你的角色吗？"; break;
-				case 17: lblText = "您想买这个包吗？"; break;
+				case 17: lblText = "您想看广告获得它吗？"; break;
 				case 18: lblText = "您想购买包裹物品吗？"; break;
 				case 19: lblText = "正在更新中。。。"; break;
 				case 20: lblText = "您要结束游戏吗？"; break;

@@ -71,8 +71,8 @@ public class Draggable_TextBox : MonoBehaviour, IDragHandler, IBeginDragHandler,
 		_spriteManager.OffTrashPoint();
 		if (_TexBox_TextInput != null)
 		{
-			// Left non-interactable after a drag; OnPointerUp turns it back on.
-			_TexBox_TextInput.interactable = false;
+			// The event system ends a drag after OnPointerUp, so the field is turned back on here.
+			_TexBox_TextInput.interactable = true;
 		}
 		sprite_Image.raycastTarget = true;
 	}

@@ -50,6 +50,7 @@ public class UIShopManager : MonoBehaviour {
 
 		g_UIShop_Premium_ItemList.SetActive (false);
 		for (int i = 0; i < g_UIShop_Special_ItemList.Length; i++) {
+			g_SpecialLookBook [i].SetActive (true);
 			g_UIShop_Special_ItemList [i].SetActive (false);
 		}
 	}
@@ -88,6 +89,7 @@ public class UIShopManager : MonoBehaviour {
 		g_UIShop_Special.SetActive (true);
 		g_UIShop_Premium_ItemList.SetActive (false);
 		for (int i = 0; i < g_UIShop_Special_ItemList.Length; i++) {
+			g_SpecialLookBook [i].SetActive (true);
 			g_UIShop_Special_ItemList [i].SetActive (false);
 		}
 	}

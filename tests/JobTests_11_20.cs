@@ -89,6 +89,18 @@ public class JobTests_11_20
 
 		Assert.True(deco == null);
 		Assert.Empty(SM.lst_CurrentBackDeco_StudioBasic);
+
+		// A text box dragged and let go, in the event system's order: its field takes typing again.
+		UI._uiPartList_Basic[4]._beautyButtonManager[0].SetClick();
+		World.Frame();
+		Draggable_TextBox box = World.Get<Draggable_TextBox>("t_Panel_StudioBasicContainer/g_TextBox(Clone)/sprite_Image");
+		e = Pointer(box.gameObject);
+		box.OnPointerDown(e);
+		box.OnBeginDrag(e);
+		box.OnDrag(e);
+		box.OnPointerUp(e);
+		box.OnEndDrag(e);
+		Assert.True(box._TexBox_TextInput.interactable);
 		Assert.Empty(EngineHost.Exceptions);
 	}
 
@@ -151,6 +163,16 @@ public class JobTests_11_20
 		Assert.Equal("x2", Shop.text_MaxSpecialPoint.text);
 		Assert.True(Item(PartsType.BACKGROUND_DECO, 60).gameObject.activeSelf);
 		Assert.True(Shop._uiShopSpecial.g_SpecialItemSoldOut[7].activeSelf);
+
+		// The second lookbook shows again after another tab, and after the shop is reopened.
+		Shop.ShowSpecial_ItemList(2);
+		Shop.ShowPremium();
+		Shop.ShowSpecial();
+		Assert.True(Shop.g_SpecialLookBook[1].activeSelf);
+		Shop.ShowSpecial_ItemList(2);
+		UI.HideShop();
+		UI.ShowShop();
+		Assert.True(Shop.g_SpecialLookBook[1].activeSelf);
 
 		World.Restart();
 		Assert.True(Item(PartsType.BACKGROUND_DECO, 60).gameObject.activeSelf);
@@ -227,6 +249,9 @@ public class JobTests_11_20
 		EngineHost.SystemLanguage = SystemLanguage.Japanese;
 		SetLabels();
 		Assert.Equal("はい", yes.text);
+		UserInfo.m_iSelectLanguageIndex = 7;
+		SetLabels();
+		Assert.Equal("您想看广告获得它吗？", World.Get<Text>("UI/g_ItemListLockAdsPopup/Label17").text);
 	}
 
 	[Fact]
@@ -308,8 +333,15 @@ public class JobTests_11_20
 		Near(new Vector3(5f, 0f, 0f), world.transform.position);
 
 		World.Frame();
-		Assert.True(hit.GetComponent<Animation2d>().g_AnimationImage[0].activeSelf);
-		EngineHost.RunFor(2.9f);
+		GameObject[] frames = hit.GetComponent<Animation2d>().g_AnimationImage;
+		Assert.True(frames[0].activeSelf);
+		// Turned off on its second frame and on again: it restarts with the first frame alone.
+		EngineHost.RunFor(0.1f);
+		hit.SetActive(false);
+		hit.SetActive(true);
+		World.Frame();
+		Assert.Equal(new[] { true, false, false }, frames.Select(f => f.activeSelf));
+		EngineHost.RunFor(2.8f);
 		Assert.True(hit != null && local != null && world != null);
 		EngineHost.RunFor(14.2f);
 		Assert.True(hit == null && local == null && world == null);
@@ -321,7 +353,10 @@ public class JobTests_11_20
 	{
 		World.Start();
 		// Studio select slides up (position), the list-up arrow turns (rotation), the options
-		// screen moves to its mark (transform), the lock popup grows (scale).
+		// screen moves to its mark (transform) under a moved and turned UI root, the lock popup
+		// grows (scale).
+		UI.transform.localPosition = new Vector3(360f, 640f, 0f);
+		UI.transform.localEulerAngles = new Vector3(0f, 0f, 30f);
 		UI.GoStudioSelect_BASIC();
 		UI.SetStudioItemListDown();
 		UI.ShowStudioSelect_NOSAVE();
@@ -338,6 +373,7 @@ public class JobTests_11_20
 		Near(Vector3.zero, UI.g_uiStudioSelect.transform.localPosition);
 		Near(new Vector3(0f, 0f, 180f), UI.g_StudioBasic_ListUpBTN.transform.localEulerAngles);
 		Near(new Vector3(0f, 100f, 0f), UI.g_uiOption.transform.localPosition);
+		Near(Vector3.zero, UI.g_uiOption.transform.localEulerAngles);
 		Near(Vector3.one, UI.g_ItemListLockAdsPopup.transform.localScale);
 
 		// The draw result fades in (alpha).

@@ -23,8 +23,8 @@ namespace Renridor.Tween
 			_rotation = gameObject.AddComponent<TweenRotation>();
 			_scale = gameObject.AddComponent<TweenScale>();
 
-			_position.Setting(_from.transform.position, _to.transform.position, this);
-			_rotation.Setting(_from.transform.eulerAngles, _to.transform.eulerAngles, this);
+			_position.Setting(_from.transform.localPosition, _to.transform.localPosition, this);
+			_rotation.Setting(_from.transform.localEulerAngles, _to.transform.localEulerAngles, this);
 			_scale.Setting(_from.transform.localScale, _to.transform.localScale, this);
 		}
 	}
