@@ -73,11 +73,10 @@ public class UIPartsList : MonoBehaviour
 	{
 		if (this._beautyButtonManager[_itemIndex].g_LockAdsBG != null && this._beautyButtonManager[_itemIndex].g_LockAdsBG.activeSelf)
 		{
-			UIPartsList.PartsType partsType = this._partsType;
 			// Backgrounds use the popup without a character, so the pending part type and index
 			// are handed to the ad manager. Other types draw the locked item on the preview
 			// character.
-			if (partsType != UIPartsList.PartsType.BACKGROUND)
+			if (this._partsType != UIPartsList.PartsType.BACKGROUND)
 			{
 				UIManager._uiManager._characterImage_LockPreview.SetCharacterImage(this._partsType, _itemIndex);
 				UIManager._uiManager.g_ItemListLockAdsPopup.SetActive(true);
@@ -134,169 +133,169 @@ public class UIPartsList : MonoBehaviour
 		}
 		else if (this._partsType == UIPartsList.PartsType.BACK_HAIR)
 		{
-			for (int j = 0; j < this._beautyButtonManager.Length; j++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_BHAIR(j) == 1)
+				if (SpriteAdsManager.GetLockSave_BHAIR(i) == 1)
 				{
-					this._beautyButtonManager[j].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[j].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_TOP)
 		{
-			for (int k = 0; k < this._beautyButtonManager.Length; k++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_TOP(k) == 1)
+				if (SpriteAdsManager.GetLockSave_TOP(i) == 1)
 				{
-					this._beautyButtonManager[k].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[k].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_PANTS)
 		{
-			for (int l = 0; l < this._beautyButtonManager.Length; l++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_PANTS(l) == 1)
+				if (SpriteAdsManager.GetLockSave_PANTS(i) == 1)
 				{
-					this._beautyButtonManager[l].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[l].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_SKIRT)
 		{
-			for (int m = 0; m < this._beautyButtonManager.Length; m++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_SKIRT(m) == 1)
+				if (SpriteAdsManager.GetLockSave_SKIRT(i) == 1)
 				{
-					this._beautyButtonManager[m].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[m].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_ONEPIECE)
 		{
-			for (int n = 0; n < this._beautyButtonManager.Length; n++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_ONEPIECE(n) == 1)
+				if (SpriteAdsManager.GetLockSave_ONEPIECE(i) == 1)
 				{
-					this._beautyButtonManager[n].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[n].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_OUTER)
 		{
-			for (int num = 0; num < this._beautyButtonManager.Length; num++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_OUTER(num) == 1)
+				if (SpriteAdsManager.GetLockSave_OUTER(i) == 1)
 				{
-					this._beautyButtonManager[num].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_VEST)
 		{
-			for (int num2 = 0; num2 < this._beautyButtonManager.Length; num2++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_VEST(num2) == 1)
+				if (SpriteAdsManager.GetLockSave_VEST(i) == 1)
 				{
-					this._beautyButtonManager[num2].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num2].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_SHOES)
 		{
-			for (int num3 = 0; num3 < this._beautyButtonManager.Length; num3++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_SHOES(num3) == 1)
+				if (SpriteAdsManager.GetLockSave_SHOES(i) == 1)
 				{
-					this._beautyButtonManager[num3].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num3].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.CLOTH_SOCKS)
 		{
-			for (int num4 = 0; num4 < this._beautyButtonManager.Length; num4++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_SOCKS(num4) == 1)
+				if (SpriteAdsManager.GetLockSave_SOCKS(i) == 1)
 				{
-					this._beautyButtonManager[num4].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num4].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.ACC)
 		{
-			for (int num5 = 0; num5 < this._beautyButtonManager.Length; num5++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_ACC(num5) == 1)
+				if (SpriteAdsManager.GetLockSave_ACC(i) == 1)
 				{
-					this._beautyButtonManager[num5].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num5].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.ETC)
 		{
-			for (int num6 = 0; num6 < this._beautyButtonManager.Length; num6++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_ETC(num6) == 1)
+				if (SpriteAdsManager.GetLockSave_ETC(i) == 1)
 				{
-					this._beautyButtonManager[num6].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num6].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
 		else if (this._partsType == UIPartsList.PartsType.BACKGROUND)
 		{
-			for (int num7 = 0; num7 < this._beautyButtonManager.Length; num7++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				if (SpriteAdsManager.GetLockSave_BACK(num7) == 1)
+				if (SpriteAdsManager.GetLockSave_BACK(i) == 1)
 				{
-					this._beautyButtonManager[num7].SetAdsEnableButton();
+					this._beautyButtonManager[i].SetAdsEnableButton();
 				}
 				else
 				{
-					this._beautyButtonManager[num7].SetAdsDisableButton();
+					this._beautyButtonManager[i].SetAdsDisableButton();
 				}
 			}
 		}
@@ -316,82 +315,82 @@ public class UIPartsList : MonoBehaviour
 			}
 			break;
 		case UIPartsList.PartsType.BACK_HAIR:
-			for (int j = 0; j < this._beautyButtonManager.Length; j++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[j].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_TOP:
-			for (int k = 0; k < this._beautyButtonManager.Length; k++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[k].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_PANTS:
-			for (int l = 0; l < this._beautyButtonManager.Length; l++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[l].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_SKIRT:
-			for (int m = 0; m < this._beautyButtonManager.Length; m++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[m].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_ONEPIECE:
-			for (int n = 0; n < this._beautyButtonManager.Length; n++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[n].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_OUTER:
-			for (int num = 0; num < this._beautyButtonManager.Length; num++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_VEST:
-			for (int num2 = 0; num2 < this._beautyButtonManager.Length; num2++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num2].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_SHOES:
-			for (int num3 = 0; num3 < this._beautyButtonManager.Length; num3++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num3].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.CLOTH_SOCKS:
-			for (int num4 = 0; num4 < this._beautyButtonManager.Length; num4++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num4].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.ACC:
-			for (int num5 = 0; num5 < this._beautyButtonManager.Length; num5++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num5].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.ETC:
-			for (int num6 = 0; num6 < this._beautyButtonManager.Length; num6++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num6].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.BACKGROUND:
-			for (int num7 = 0; num7 < this._beautyButtonManager.Length; num7++)
+			for (int i = 0; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num7].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		case UIPartsList.PartsType.BACKGROUND_DECO:
 			// Starts at 1, so the first BACKGROUND_DECO button keeps its new mark.
-			for (int num8 = 1; num8 < this._beautyButtonManager.Length; num8++)
+			for (int i = 1; i < this._beautyButtonManager.Length; i++)
 			{
-				this._beautyButtonManager[num8].HideNewImage();
+				this._beautyButtonManager[i].HideNewImage();
 			}
 			break;
 		}
