@@ -54,12 +54,11 @@ public class Animation2d : MonoBehaviour
 
 	private IEnumerator PlayAnimation_PingPong(float _gapTime)
 	{
-		float fDelay = _gapTime;
 		int iIndex = 0;
 		while(true)
 		{
 			g_AnimationImage[iIndex].SetActive(true);
-			yield return new WaitForSeconds(fDelay);
+			yield return new WaitForSeconds(_gapTime);
 			g_AnimationImage[iIndex].SetActive(false);
 
 			iIndex++;

@@ -13,22 +13,20 @@ public class CameraReSize : MonoBehaviour
 
     private void ReSizingOrthographic(Camera _Camera)
     {
-        Camera _getCamera = _Camera;
-        
-        if (null == _getCamera) return;
+        if (null == _Camera) return;
 
-        if (_getCamera.orthographic)
+        if (_Camera.orthographic)
         {
             int iCurrentWidth = Screen.width;
             int iCurrentHeight = Screen.height;
             int iBaseResWidth = 1280;
             int iBaseResHeight = 720;
 
-            float rateX = (float)iBaseResWidth / (float)iCurrentWidth;
-            float rateY = (float)iBaseResHeight / (float)iCurrentHeight;
+            float rateX = (float)iBaseResWidth / iCurrentWidth;
+            float rateY = (float)iBaseResHeight / iCurrentHeight;
 
             // Scales the current orthographicSize by the ratio, as the field of view is below.
-            _getCamera.orthographicSize = _getCamera.orthographicSize * (rateX / rateY);
+            _Camera.orthographicSize = _Camera.orthographicSize * (rateX / rateY);
         }
         else
         {
@@ -37,13 +35,13 @@ public class CameraReSize : MonoBehaviour
             int iBaseResWidth = 1280;
             int iBaseResHeight = 720;
 
-            float rateX = (float)iBaseResWidth / (float)iCurrentWidth;
-            float rateY = (float)iBaseResHeight / (float)iCurrentHeight;
+            float rateX = (float)iBaseResWidth / iCurrentWidth;
+            float rateY = (float)iBaseResHeight / iCurrentHeight;
 
             float fc = rateX / rateY;
 
             // Multiplies the current field of view, so repeated calls compound.
-            _getCamera.fieldOfView = _getCamera.fieldOfView * fc;
+            _Camera.fieldOfView = _Camera.fieldOfView * fc;
         }
     }
 }

@@ -30,14 +30,14 @@ public class EffectManager : MonoBehaviour
     public void MakeEffect(GameObject Effect, Vector3 MakePos)
     {
         // The copy gets no parent, so local and world position match here.
-        var newNode = Instantiate(Effect) as GameObject;
+        var newNode = Instantiate(Effect);
         newNode.transform.localPosition = MakePos;
     }
 
 
     public void MakeEffect(GameObject Effect, Vector3 MakePos, Vector3 MakeScale,Transform Parent,bool isLocal)
     {
-        var newNode = Instantiate(Effect) as GameObject;
+        var newNode = Instantiate(Effect);
         // Parent is set before placement, so isLocal chooses whether MakePos is relative to Parent
         // or in world space.
         newNode.transform.parent = Parent;

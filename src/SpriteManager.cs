@@ -154,14 +154,12 @@ public class SpriteManager : MonoBehaviour
 	public void SetCharacter_BodySkin(int _itemIndex)
 	{
 		m_iCurrentBasePartsIndex[0] = _itemIndex;
-		CharacterImage c = _mainCharacterImage;
-		_spriteInfo.GetSprite_BodySkin(_itemIndex, c.sprite_BodySkin, c.sprite_EyeLine, c.sprite_Mouth, c.sprite_MakeUp, m_iCurrentBasePartsIndex[5]);
+		_spriteInfo.GetSprite_BodySkin(_itemIndex, _mainCharacterImage.sprite_BodySkin, _mainCharacterImage.sprite_EyeLine, _mainCharacterImage.sprite_Mouth, _mainCharacterImage.sprite_MakeUp, m_iCurrentBasePartsIndex[5]);
 	}
 	public void SetCharacter_EyeLine(int _itemIndex)
 	{
 		m_iCurrentBasePartsIndex[1] = _itemIndex;
-		CharacterImage c = _mainCharacterImage;
-		_spriteInfo.GetSprite_EyeLine(_itemIndex, c.sprite_EyeLine, c.sprite_EyeBG, sprite_Lens, c._eyeLineAniamtion);
+		_spriteInfo.GetSprite_EyeLine(_itemIndex, _mainCharacterImage.sprite_EyeLine, _mainCharacterImage.sprite_EyeBG, sprite_Lens, _mainCharacterImage._eyeLineAniamtion);
 	}
 	public void SetCharacter_Lens(int _itemIndex, int[] _itemColor)
 	{
@@ -257,11 +255,10 @@ public class SpriteManager : MonoBehaviour
 	// The same order CharacterImage.SetLoadCharacterImage gives.
 	private void SetTopDepth()
 	{
-		CharacterImage c = _mainCharacterImage;
 		if (iClothTopDepthState == 0)
-			c.sprite_ClothTop.rectTransform.SetSiblingIndex(c.sprite_ClothOnepiece.rectTransform.GetSiblingIndex() - 1);
+			_mainCharacterImage.sprite_ClothTop.rectTransform.SetSiblingIndex(_mainCharacterImage.sprite_ClothOnepiece.rectTransform.GetSiblingIndex() - 1);
 		else
-			c.sprite_ClothTop.rectTransform.SetSiblingIndex(c.sprite_ClothPants.rectTransform.GetSiblingIndex() - 1);
+			_mainCharacterImage.sprite_ClothTop.rectTransform.SetSiblingIndex(_mainCharacterImage.sprite_ClothPants.rectTransform.GetSiblingIndex() - 1);
 	}
 	#endregion
 

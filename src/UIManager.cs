@@ -107,7 +107,7 @@ public class UIManager : MonoBehaviour
 
     private void Awake()
     {
-        _uiManager = GetComponent<UIManager>() as UIManager;
+        _uiManager = GetComponent<UIManager>();
     }
 
 

@@ -440,10 +440,8 @@ public class UIShopManager : MonoBehaviour {
 
 	public void SetPemiumItemButton(UIPartsList.PartsType _partsType, int _itemIndex)
 	{
-		BeautyButtonManager _beautyButtonManager = null;
-
-		_beautyButtonManager = UIManager._uiManager._uiPartList [((int)_partsType)]._beautyButtonManager [_itemIndex];
-		UIManager._uiManager._uiPartList [((int)_partsType)].g_NewTapImage.SetActive(true);
+		BeautyButtonManager _beautyButtonManager = UIManager._uiManager._uiPartList [(int)_partsType]._beautyButtonManager [_itemIndex];
+		UIManager._uiManager._uiPartList [(int)_partsType].g_NewTapImage.SetActive(true);
 
 		_beautyButtonManager.gameObject.SetActive(true);
 		_beautyButtonManager.ShowNewImage ();
@@ -504,13 +502,13 @@ public class UIShopManager : MonoBehaviour {
 			BeautyButtonManager _beautyButtonManager = null;
 			if(_partsType == UIPartsList.PartsType.BACKGROUND_DECO)
 			{
-				_beautyButtonManager = UIManager._uiManager._uiPartList_Basic [(2)]._beautyButtonManager [_itemIndex];
-				UIManager._uiManager._uiPartList_Basic [(2)].g_NewTapImage.SetActive(true);
+				_beautyButtonManager = UIManager._uiManager._uiPartList_Basic [2]._beautyButtonManager [_itemIndex];
+				UIManager._uiManager._uiPartList_Basic [2].g_NewTapImage.SetActive(true);
 			}
 			else
 			{
-				_beautyButtonManager = UIManager._uiManager._uiPartList [((int)_partsType)]._beautyButtonManager [_itemIndex];
-				UIManager._uiManager._uiPartList [((int)_partsType)].g_NewTapImage.SetActive(true);
+				_beautyButtonManager = UIManager._uiManager._uiPartList [(int)_partsType]._beautyButtonManager [_itemIndex];
+				UIManager._uiManager._uiPartList [(int)_partsType].g_NewTapImage.SetActive(true);
 			}
 
 			_beautyButtonManager.gameObject.SetActive(true);
