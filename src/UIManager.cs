@@ -343,8 +343,8 @@ public class UIManager : MonoBehaviour
 
         // The load popup opens only when GetCharacterSaveSlot returns 1. Any other value leaves
         // the click silent, and _loadCharListInfo keeps its old value.
-        int i = SpriteData.GetCharacterSaveSlot(_charListInfo.iCharacterListIndex);
-        if (i == 1)
+        int iSlotState = SpriteData.GetCharacterSaveSlot(_charListInfo.iCharacterListIndex);
+        if (iSlotState == 1)
         {
             g_CharacterListLoadPopup.SetActive(true);
             _loadCharListInfo = _charListInfo;
@@ -381,13 +381,13 @@ public class UIManager : MonoBehaviour
         // A return of 1 means the slot already holds a character, so overwriting asks for
         // confirmation first. A return of 0 saves at once. Any other value does nothing and leaves
         // _saveCharListInfo unchanged.
-        int i = SpriteData.GetCharacterSaveSlot(_charListInfo.iCharacterListIndex);
-        if(i == 1)
+        int iSlotState = SpriteData.GetCharacterSaveSlot(_charListInfo.iCharacterListIndex);
+        if(iSlotState == 1)
         {
             g_CharacterListSavePopup.SetActive(true);
             _saveCharListInfo = _charListInfo;
         }
-        else if (i == 0)
+        else if (iSlotState == 0)
         {
             _saveCharListInfo = _charListInfo;
             ShowCharacterList_Save(true);
@@ -424,8 +424,8 @@ public class UIManager : MonoBehaviour
 
         // Delete, like load, only opens for a slot whose value is 1, so an empty slot cannot reach
         // ShowCharacterList_Delete through this path.
-        int i = SpriteData.GetCharacterSaveSlot(_charListInfo.iCharacterListIndex);
-        if (i == 1)
+        int iSlotState = SpriteData.GetCharacterSaveSlot(_charListInfo.iCharacterListIndex);
+        if (iSlotState == 1)
         {
             g_CharacterListDeletePopup.SetActive(true);
             _deleteCharListInfo = _charListInfo;
@@ -485,16 +485,16 @@ public class UIManager : MonoBehaviour
         // SetCharacterSave() with no index returns a positive value on success, which moves on to
         // studio select. -1 shows the full-slot popup and -2 the locked-slot popup. Zero and other
         // values close the save popup with nothing else shown.
-        int i = SpriteData.SetCharacterSave();
-        if (i > 0)
+        int iSaveResult = SpriteData.SetCharacterSave();
+        if (iSaveResult > 0)
         {
             g_uiStudioSelect.SetActive(true);
         }
-        else if (i == -1)
+        else if (iSaveResult == -1)
         {
             g_CharacterSlotFullPopup.SetActive(true);
         }
-        else if (i == -2)
+        else if (iSaveResult == -2)
         {
             g_CharacterSlotLockPopup.SetActive(true);
         }
