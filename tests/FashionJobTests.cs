@@ -1,7 +1,7 @@
-// Jobs 1 to 10 of JOBS.md, one test each through the scene the example builds, then the rules
-// they rest on: the save slots' answers, a load replaying a whole look, the ad locks at first
-// launch and after a restart, a locked item's preview, the list buttons of empty or locked slots
-// and the sibling-order rules of the character's layers.
+// The dress-up screen, the character list and the basic studio: one test each through the scene the
+// example builds, then the rules they rest on: the save slots' answers, a load replaying a whole
+// look, the ad locks at first launch and after a restart, a locked item's preview, the list buttons
+// of empty or locked slots and the sibling-order rules of the character's layers.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -86,7 +86,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job01_StartDrawsTheLookWithLabelsInTheDeviceLanguageMusicAndAds()
+	public void StartDrawsTheLookWithLabelsInTheDeviceLanguageMusicAndAds()
 	{
 		World.Start(SystemLanguage.Korean);
 
@@ -107,7 +107,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job02_EachBasePartTabDrawsTheChosenItemAndMovesItsMark()
+	public void EachBasePartTabDrawsTheChosenItemAndMovesItsMark()
 	{
 		World.Start();
 		for (int t = 0; t < 16; t++)
@@ -128,7 +128,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job03_AccessoriesAndEtcItemsGoOnAndOffByTaps()
+	public void AccessoriesAndEtcItemsGoOnAndOffByTaps()
 	{
 		World.Start();
 		BeautyButtonManager acc1 = Tap(PartsType.ACC, 1), acc2 = Tap(PartsType.ACC, 2), etc1 = Tap(PartsType.ETC, 1);
@@ -144,7 +144,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job04_HairLensAndTextColourChips()
+	public void HairLensAndTextColourChips()
 	{
 		World.Start();
 		UI.SetBeautyList(7);
@@ -182,7 +182,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job05_TopDepthButtonPutsTheTopOverOrUnderThePants()
+	public void TopDepthButtonPutsTheTopOverOrUnderThePants()
 	{
 		World.Start();
 		UI.SetBeautyList(9);
@@ -196,7 +196,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job06_AnAdUnlocksALockedItemForGood()
+	public void AnAdUnlocksALockedItemForGood()
 	{
 		World.Start();
 		BeautyButtonManager b = Tap(PartsType.FRONT_HAIR, 2);
@@ -223,7 +223,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job07_TrashButtonResetsTheCurrentTab()
+	public void TrashButtonResetsTheCurrentTab()
 	{
 		World.Start();
 		DropZone_Trash trash = World.Get<DropZone_Trash>("UI/_dropZone_Trash");
@@ -243,7 +243,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job08_CharacterListSavesLoadsDeletesAndOpensSlots()
+	public void CharacterListSavesLoadsDeletesAndOpensSlots()
 	{
 		World.Start();
 		UI.ShowCharacterList();
@@ -290,7 +290,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job09_SaveAndGoToTheStudioFillsSlotsThenAsksForAnAdThenIsFull()
+	public void SaveAndGoToTheStudioFillsSlotsThenAsksForAnAdThenIsFull()
 	{
 		World.Start();
 		UI.ShowCharSavePopup();
@@ -326,7 +326,7 @@ public class FashionJobTests
 	}
 
 	[Fact]
-	public void Job10_BasicStudioPlacesCharactersDecorationsTextAndBackgroundAndClearsOnLeaving()
+	public void BasicStudioPlacesCharactersDecorationsTextAndBackgroundAndClearsOnLeaving()
 	{
 		World.Start();
 		UI.ShowCharSavePopup();

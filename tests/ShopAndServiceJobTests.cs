@@ -1,4 +1,5 @@
-// Jobs 11 to 20 of JOBS.md, one test each through the scene the example builds, then the rules
+// Dragging and the trash, the shops, navigation, languages, ads, the social and Android services,
+// effects, helpers and tweens: one test each through the scene the example builds, then the rules
 // they rest on: the trash by tag, the text box handle's clamp, the shop draws and prices, the back
 // key's order, the text tables and language indexes, the reward types, the helpers and the tweens.
 using System;
@@ -11,7 +12,7 @@ using Xunit;
 using PartsType = UIPartsList.PartsType;
 using Random = UnityEngine.Random;
 
-public class JobTests_11_20
+public class ShopAndServiceJobTests
 {
 	// The 21 items of the premium package.
 	static readonly string[] PremiumItems = {
@@ -64,7 +65,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job11_DraggedItemFollowsThePointerAndTheTrashDestroysIt()
+	public void DraggedItemFollowsThePointerAndTheTrashDestroysIt()
 	{
 		World.Start();
 		UI.GoStudioSelect_BASIC();
@@ -105,7 +106,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job12_PremiumPackageIsGrantedOnlyWhenPaid()
+	public void PremiumPackageIsGrantedOnlyWhenPaid()
 	{
 		World.Start();
 		UI.ShowShop();
@@ -140,7 +141,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job13_AdDrawUnlocksOrPaysPointsThatBuyAnItem()
+	public void AdDrawUnlocksOrPaysPointsThatBuyAnItem()
 	{
 		World.Start();
 		UI.ShowShop();
@@ -181,7 +182,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job14_MenusScreensBackKeyLinksMusicAndExit()
+	public void MenusScreensBackKeyLinksMusicAndExit()
 	{
 		World.Start();
 		UI.OnOffTopMainList();
@@ -236,7 +237,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job15_ChosenLanguageShowsOnTheLabels()
+	public void ChosenLanguageShowsOnTheLabels()
 	{
 		World.Start();
 		Text exit = World.Get<Text>("UI/g_GameExitPopup/Label20"), yes = World.Get<Text>("UI/g_GameExitPopup/Label8");
@@ -255,7 +256,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job16_EachAdRequestRewardsOnceAdMobFirstThenUnityAds()
+	public void EachAdRequestRewardsOnceAdMobFirstThenUnityAds()
 	{
 		World.Start();
 		UI.ShowCharacterList();
@@ -286,7 +287,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job17_AchievementsAndLeaderboardReachTheSocialService()
+	public void AchievementsAndLeaderboardReachTheSocialService()
 	{
 		World.Start();
 		Cs_AchievementManager.Instance.AchievementComplete(1);
@@ -297,7 +298,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job18_AndroidBridgeCallsTheActivity()
+	public void AndroidBridgeCallsTheActivity()
 	{
 		World.Start();
 		AndroidManager a = AndroidManager.Instance;
@@ -315,7 +316,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job19_EffectsAreMadeWhereAskedPlayAndGoAway()
+	public void EffectsAreMadeWhereAskedPlayAndGoAway()
 	{
 		World.Start();
 		EffectManager em = EffectManager.Instance;
@@ -349,7 +350,7 @@ public class JobTests_11_20
 	}
 
 	[Fact]
-	public void Job20_TweensOfTheScreensAndPopupsRunFromTheirFromToTheirTo()
+	public void TweensOfTheScreensAndPopupsRunFromTheirFromToTheirTo()
 	{
 		World.Start();
 		// Studio select slides up (position), the list-up arrow turns (rotation), the options
@@ -581,7 +582,7 @@ public class JobTests_11_20
 		Assert.Equal(expected, UserInfo.m_szUserLanguage);
 	}
 
-	// Type 2 is in Job16; type 3 leaves nothing to see twice.
+	// Type 2 is in EachAdRequestRewardsOnceAdMobFirstThenUnityAds; type 3 leaves nothing to see twice.
 	[Fact]
 	public void ASecondRewardForOneRequestGrantsNothingAndIsSolyMolyNeedsNoAd()
 	{
