@@ -38,10 +38,10 @@ public class CameraReSize : MonoBehaviour
             float rateX = (float)iBaseResWidth / iCurrentWidth;
             float rateY = (float)iBaseResHeight / iCurrentHeight;
 
-            float fc = rateX / rateY;
+            float fRatio = rateX / rateY;
 
             // Multiplies the current field of view, so repeated calls compound.
-            _Camera.fieldOfView = _Camera.fieldOfView * fc;
+            _Camera.fieldOfView = _Camera.fieldOfView * fRatio;
         }
     }
 }
